@@ -1,12 +1,9 @@
 using BepInEx;
 using BepInEx.Logging;
-using BepInEx.Configuration;
 using BepInEx.IL2CPP;
 using UnityEngine;
 using UnhollowerRuntimeLib;
 using Il2CppSystem.IO;
-using Il2CppSystem.Collections;
-using UnhollowerBaseLib;
 
 namespace Texture_Replacer
 {
@@ -25,6 +22,19 @@ namespace Texture_Replacer
             // it, so registration comes first.
             ClassInjector.RegisterTypeInIl2Cpp<Texture_Replacer_il2cpp>();
             AddComponent<Texture_Replacer_il2cpp>();
+        }
+    }
+
+    public class Texture_Replacer_il2cpp(nint ptr) : MonoBehaviour(ptr)
+    {
+        public void Start()
+        {
+            foreach (Texture2D texture in Resources.FindObjectsOfTypeAll<Texture2D>())
+            {
+                string file = "BepInEx/plugins/Texture_Replacer/" + texture.name + ".png";
+                if (File.Exists(file))
+                    ImageConversion.LoadImage(texture, File.ReadAllBytes(file));
+            }
         }
     }
 }
